@@ -1,3 +1,4 @@
+namespace AutoMate.Resources.Plugins.Amazon;
 #pragma warning disable 1591
 
 public partial class AmazonResources {

@@ -1,3 +1,4 @@
+namespace AutoMate.Resources.Plugins.Amazon;
 public partial class AmazonResources {
     
     public static string ActivitySDRDSParameterGroupName {

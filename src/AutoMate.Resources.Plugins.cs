@@ -1,3 +1,4 @@
+namespace AutoMate.Resources.Plugins.Core;
 /// <summary>
 ///   A strongly-typed resource class, for looking up localized strings, etc.
 /// </summary>

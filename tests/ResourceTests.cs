@@ -1,0 +1,46 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using AutoMate.Resources.Plugins.Common;
+using AutoMate.Resources.Plugins.Skybot;
+using Xunit;
+
+namespace PluginResources.Tests;
+
+public class ResourceTests
+{
+    // One case per resource class whose .resx is in.
+    [Theory]
+    [InlineData(typeof(CommonResources))]
+    [InlineData(typeof(SkybotResources))]
+    public void EveryPropertyAnswers(Type resources)
+    {
+        var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
+            .Where(p => p.Name != "ResourceManager" && p.Name != "Culture").ToList();
+        Assert.NotEmpty(properties);
+        var unanswered = properties.Where(p => p.PropertyType == typeof(Icon)
+                ? p.GetValue(null) == null
+                : string.IsNullOrEmpty((string)p.GetValue(null)))
+            .Select(p => p.Name).ToList();
+        Assert.Empty(unanswered);
+    }
+
+    [Fact]
+    public void CultureWithoutTranslationGivesNeutralTextForThatClassOnly()
+    {
+        var neutral = SkybotResources.ResourceManager.GetString("ActionTitleSkybot", CultureInfo.InvariantCulture);
+        SkybotResources.Culture = new CultureInfo("fr-FR");
+        try
+        {
+            Assert.NotEmpty(neutral);
+            Assert.Equal(neutral, SkybotResources.ActionTitleSkybot);
+            Assert.Null(CommonResources.Culture);
+        }
+        finally
+        {
+            SkybotResources.Culture = null;
+        }
+    }
+}
