@@ -6,6 +6,7 @@ using System.Reflection;
 using AutoMate.Resources.Plugins.Common;
 using AutoMate.Resources.Plugins.Skybot;
 using Xunit;
+using Plugins = AutoMate.Resources.Plugins;
 
 namespace PluginResources.Tests;
 
@@ -15,6 +16,8 @@ public class ResourceTests
     [Theory]
     [InlineData(typeof(CommonResources))]
     [InlineData(typeof(SkybotResources))]
+    [InlineData(typeof(Plugins.PluginResources))]
+    [InlineData(typeof(Plugins.Xml.XmlPluginResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
