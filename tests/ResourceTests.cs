@@ -18,6 +18,7 @@ public class ResourceTests
     [InlineData(typeof(SkybotResources))]
     [InlineData(typeof(Plugins.PluginResources))]
     [InlineData(typeof(Plugins.Xml.XmlPluginResources))]
+    [InlineData(typeof(Plugins.Amazon.AmazonResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
