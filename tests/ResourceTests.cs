@@ -19,6 +19,8 @@ public class ResourceTests
     [InlineData(typeof(Plugins.PluginResources))]
     [InlineData(typeof(Plugins.Xml.XmlPluginResources))]
     [InlineData(typeof(Plugins.Amazon.AmazonResources))]
+    [InlineData(typeof(Plugins.Excel.ExcelPluginResources))]
+    [InlineData(typeof(Plugins.Multimedia.MultimediaResources))]
     [InlineData(typeof(Plugins.Dissection.PluginResources))]
     [InlineData(typeof(Plugins.PowerShell.PowerShellResources))]
     public void EveryPropertyAnswers(Type resources)
