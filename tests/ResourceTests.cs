@@ -23,6 +23,8 @@ public class ResourceTests
     [InlineData(typeof(Plugins.Multimedia.MultimediaResources))]
     [InlineData(typeof(Plugins.Dissection.PluginResources))]
     [InlineData(typeof(Plugins.PowerShell.PowerShellResources))]
+    [InlineData(typeof(Plugins.OCR.OcrResources))]
+    [InlineData(typeof(Plugins.Text.PluginTextResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
