@@ -25,6 +25,8 @@ public class ResourceTests
     [InlineData(typeof(Plugins.PowerShell.PowerShellResources))]
     [InlineData(typeof(Plugins.OCR.OcrResources))]
     [InlineData(typeof(Plugins.Text.PluginTextResources))]
+    [InlineData(typeof(Plugins.Email.EmailResources))]
+    [InlineData(typeof(Plugins.Core.PluginResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
