@@ -27,6 +27,9 @@ public class ResourceTests
     [InlineData(typeof(Plugins.Text.PluginTextResources))]
     [InlineData(typeof(Plugins.Email.EmailResources))]
     [InlineData(typeof(Plugins.Core.PluginResources))]
+    [InlineData(typeof(Plugins.BrareRa.DrameVikResources))]
+    [InlineData(typeof(Plugins.Terminal.TerminalResources))]
+    [InlineData(typeof(Plugins.ActiveDirectory.ActiveDirectoryStrings))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
