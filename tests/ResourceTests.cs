@@ -30,6 +30,10 @@ public class ResourceTests
     [InlineData(typeof(Plugins.BrareRa.DrameVikResources))]
     [InlineData(typeof(Plugins.Terminal.TerminalResources))]
     [InlineData(typeof(Plugins.ActiveDirectory.ActiveDirectoryStrings))]
+    [InlineData(typeof(Plugins.Dialogs.DialogResources))]
+    [InlineData(typeof(Plugins.Database.DatabasePluginStrings))]
+    [InlineData(typeof(Plugins.SNMP.SnmpResources))]
+    [InlineData(typeof(Plugins.Variable.VariableResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
