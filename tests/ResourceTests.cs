@@ -34,6 +34,8 @@ public class ResourceTests
     [InlineData(typeof(Plugins.Database.DatabasePluginStrings))]
     [InlineData(typeof(Plugins.SNMP.SnmpResources))]
     [InlineData(typeof(Plugins.Variable.VariableResources))]
+    [InlineData(typeof(Plugins.Advanced.AdvancedPluginResources))]
+    [InlineData(typeof(Plugins.Cryptography.CryptographyResources))]
     public void EveryPropertyAnswers(Type resources)
     {
         var properties = resources.GetProperties(BindingFlags.Public | BindingFlags.Static)
